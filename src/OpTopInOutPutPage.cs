@@ -1,0 +1,16 @@
+using Sunny.UI;
+using System.Windows.Forms;
+
+namespace Com.Welrivex.View
+{
+    public partial class OpTopInOutPutPage : UIPage
+    {
+        public OpTopInOutPutPage()
+        {
+            // Creates uiTabControl1, so it must run before AddPage.
+            InitializeComponent();
+            uiTabControl1.AddPage(new OpTopInOutPut1Page());
+            uiTabControl1.AddPage(new OpTopInOutPut2Page());
+        }
+    }
+}
