@@ -1,0 +1,9 @@
+namespace Com.Welrivex.Device
+{
+    public class BmBaseDevice
+    {
+        public BmBaseDevice(string name)
+        {
+        }
+    }
+}

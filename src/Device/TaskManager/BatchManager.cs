@@ -1,0 +1,6 @@
+namespace Com.Welrivex.Device.TaskManager
+{
+    public class BatchManager
+    {
+    }
+}

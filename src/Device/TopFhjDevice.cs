@@ -1,0 +1,6 @@
+namespace Com.Welrivex.Device
+{
+    public class TopFhjDevice
+    {
+    }
+}
