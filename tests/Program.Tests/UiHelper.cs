@@ -20,12 +20,14 @@ namespace Program.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                // Newest first: an open edit form has 确定/取消 buttons of its own.
+                foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().Where(f => f.Modal))
                 {
                     Button btn = All(form).OfType<Button>().FirstOrDefault(b => b.Text == button && b.Visible);
                     if (btn == null) continue;
                     answered.Add(string.Join(" ", All(form).OfType<Label>().Select(l => l.Text)));
                     btn.PerformClick();
+                    break;
                 }
             };
             timer.Start();
