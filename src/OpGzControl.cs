@@ -9,7 +9,7 @@ namespace Com.Welrivex.View
     /// <summary>
     /// 滚筒控件：名称、运行和故障指示、速度，启动和停止
     /// </summary>
-    public class OpGzControl : UIUserControl
+    public class OpGzControl : UIPanel
     {
         /// <summary>
         /// 当前显示的滚筒
