@@ -1,8 +1,5 @@
-using Com.Common.Model;
-using Com.Common.Req;
 using Com.Welrivex.Db;
 using Com.Welrivex.Device;
-using Com.Welrivex.Model;
 
 using Sunny.UI;
 

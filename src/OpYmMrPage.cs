@@ -1,8 +1,5 @@
-using Com.Common.Model;
-using Com.Common.Req;
 using Com.Welrivex.Db;
 using Com.Welrivex.Device;
-using Com.Welrivex.Model;
 
 using Sunny.UI;
 
@@ -23,9 +20,10 @@ namespace Com.Welrivex.View
         {
             InitializeComponent();
 
-            // Added after InitializeComponent because uiTabControl1 only exists from there; this
-            // page is the container's only tab.
+            // Added after InitializeComponent because uiTabControl1 only exists from there; the
+            // reinforcement servo page is the first tab, the sponge-belt lifting page the second.
             uiTabControl1.AddPage(new OpYmMrSf2Page());
+            uiTabControl1.AddPage(new OpYmMrJg2Page());
 
         }
 

@@ -5,8 +5,6 @@ using Sunny.UI;
 
 using Com.Common;
 using Com.Welrivex.Device;
-using Com.Welrivex.Db.Linq;
-using Com.Welrivex.Service;
 
 namespace Com.Welrivex.View
 {
