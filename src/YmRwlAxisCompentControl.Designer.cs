@@ -1561,7 +1561,7 @@ namespace Com.Welrivex.View
             // 
             // uiLabel68
             // 
-            this.uiLabel68.Location = new System.Drawing.Point(10, 32);
+            this.uiLabel68.Location = new System.Drawing.Point(8, 32);
             this.uiLabel68.Name = "uiLabel68";
             this.uiLabel68.Size = new System.Drawing.Size(50, 20);
             this.uiLabel68.TabIndex = 144;
@@ -1570,14 +1570,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_01
             // 
-            this.txt1_01.Location = new System.Drawing.Point(60, 30);
+            this.txt1_01.Location = new System.Drawing.Point(58, 30);
             this.txt1_01.Name = "txt1_01";
-            this.txt1_01.Size = new System.Drawing.Size(50, 24);
+            this.txt1_01.Size = new System.Drawing.Size(45, 24);
             this.txt1_01.TabIndex = 145;
             // 
             // uiLabel69
             // 
-            this.uiLabel69.Location = new System.Drawing.Point(10, 62);
+            this.uiLabel69.Location = new System.Drawing.Point(8, 62);
             this.uiLabel69.Name = "uiLabel69";
             this.uiLabel69.Size = new System.Drawing.Size(50, 20);
             this.uiLabel69.TabIndex = 146;
@@ -1586,14 +1586,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_02
             // 
-            this.txt1_02.Location = new System.Drawing.Point(60, 60);
+            this.txt1_02.Location = new System.Drawing.Point(58, 60);
             this.txt1_02.Name = "txt1_02";
-            this.txt1_02.Size = new System.Drawing.Size(50, 24);
+            this.txt1_02.Size = new System.Drawing.Size(45, 24);
             this.txt1_02.TabIndex = 147;
             // 
             // uiLabel70
             // 
-            this.uiLabel70.Location = new System.Drawing.Point(10, 92);
+            this.uiLabel70.Location = new System.Drawing.Point(8, 92);
             this.uiLabel70.Name = "uiLabel70";
             this.uiLabel70.Size = new System.Drawing.Size(50, 20);
             this.uiLabel70.TabIndex = 148;
@@ -1602,14 +1602,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_03
             // 
-            this.txt1_03.Location = new System.Drawing.Point(60, 90);
+            this.txt1_03.Location = new System.Drawing.Point(58, 90);
             this.txt1_03.Name = "txt1_03";
-            this.txt1_03.Size = new System.Drawing.Size(50, 24);
+            this.txt1_03.Size = new System.Drawing.Size(45, 24);
             this.txt1_03.TabIndex = 149;
             // 
             // uiLabel71
             // 
-            this.uiLabel71.Location = new System.Drawing.Point(10, 122);
+            this.uiLabel71.Location = new System.Drawing.Point(8, 122);
             this.uiLabel71.Name = "uiLabel71";
             this.uiLabel71.Size = new System.Drawing.Size(50, 20);
             this.uiLabel71.TabIndex = 150;
@@ -1618,14 +1618,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_04
             // 
-            this.txt1_04.Location = new System.Drawing.Point(60, 120);
+            this.txt1_04.Location = new System.Drawing.Point(58, 120);
             this.txt1_04.Name = "txt1_04";
-            this.txt1_04.Size = new System.Drawing.Size(50, 24);
+            this.txt1_04.Size = new System.Drawing.Size(45, 24);
             this.txt1_04.TabIndex = 151;
             // 
             // uiLabel72
             // 
-            this.uiLabel72.Location = new System.Drawing.Point(10, 152);
+            this.uiLabel72.Location = new System.Drawing.Point(8, 152);
             this.uiLabel72.Name = "uiLabel72";
             this.uiLabel72.Size = new System.Drawing.Size(50, 20);
             this.uiLabel72.TabIndex = 152;
@@ -1634,14 +1634,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_05
             // 
-            this.txt1_05.Location = new System.Drawing.Point(60, 150);
+            this.txt1_05.Location = new System.Drawing.Point(58, 150);
             this.txt1_05.Name = "txt1_05";
-            this.txt1_05.Size = new System.Drawing.Size(50, 24);
+            this.txt1_05.Size = new System.Drawing.Size(45, 24);
             this.txt1_05.TabIndex = 153;
             // 
             // uiLabel73
             // 
-            this.uiLabel73.Location = new System.Drawing.Point(10, 182);
+            this.uiLabel73.Location = new System.Drawing.Point(8, 182);
             this.uiLabel73.Name = "uiLabel73";
             this.uiLabel73.Size = new System.Drawing.Size(50, 20);
             this.uiLabel73.TabIndex = 154;
@@ -1650,14 +1650,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_06
             // 
-            this.txt1_06.Location = new System.Drawing.Point(60, 180);
+            this.txt1_06.Location = new System.Drawing.Point(58, 180);
             this.txt1_06.Name = "txt1_06";
-            this.txt1_06.Size = new System.Drawing.Size(50, 24);
+            this.txt1_06.Size = new System.Drawing.Size(45, 24);
             this.txt1_06.TabIndex = 155;
             // 
             // uiLabel74
             // 
-            this.uiLabel74.Location = new System.Drawing.Point(115, 32);
+            this.uiLabel74.Location = new System.Drawing.Point(110, 32);
             this.uiLabel74.Name = "uiLabel74";
             this.uiLabel74.Size = new System.Drawing.Size(50, 20);
             this.uiLabel74.TabIndex = 156;
@@ -1666,14 +1666,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_07
             // 
-            this.txt1_07.Location = new System.Drawing.Point(165, 30);
+            this.txt1_07.Location = new System.Drawing.Point(160, 30);
             this.txt1_07.Name = "txt1_07";
-            this.txt1_07.Size = new System.Drawing.Size(50, 24);
+            this.txt1_07.Size = new System.Drawing.Size(45, 24);
             this.txt1_07.TabIndex = 157;
             // 
             // uiLabel75
             // 
-            this.uiLabel75.Location = new System.Drawing.Point(115, 62);
+            this.uiLabel75.Location = new System.Drawing.Point(110, 62);
             this.uiLabel75.Name = "uiLabel75";
             this.uiLabel75.Size = new System.Drawing.Size(50, 20);
             this.uiLabel75.TabIndex = 158;
@@ -1682,14 +1682,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_08
             // 
-            this.txt1_08.Location = new System.Drawing.Point(165, 60);
+            this.txt1_08.Location = new System.Drawing.Point(160, 60);
             this.txt1_08.Name = "txt1_08";
-            this.txt1_08.Size = new System.Drawing.Size(50, 24);
+            this.txt1_08.Size = new System.Drawing.Size(45, 24);
             this.txt1_08.TabIndex = 159;
             // 
             // uiLabel76
             // 
-            this.uiLabel76.Location = new System.Drawing.Point(115, 92);
+            this.uiLabel76.Location = new System.Drawing.Point(110, 92);
             this.uiLabel76.Name = "uiLabel76";
             this.uiLabel76.Size = new System.Drawing.Size(50, 20);
             this.uiLabel76.TabIndex = 160;
@@ -1698,14 +1698,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_09
             // 
-            this.txt1_09.Location = new System.Drawing.Point(165, 90);
+            this.txt1_09.Location = new System.Drawing.Point(160, 90);
             this.txt1_09.Name = "txt1_09";
-            this.txt1_09.Size = new System.Drawing.Size(50, 24);
+            this.txt1_09.Size = new System.Drawing.Size(45, 24);
             this.txt1_09.TabIndex = 161;
             // 
             // uiLabel77
             // 
-            this.uiLabel77.Location = new System.Drawing.Point(115, 122);
+            this.uiLabel77.Location = new System.Drawing.Point(110, 122);
             this.uiLabel77.Name = "uiLabel77";
             this.uiLabel77.Size = new System.Drawing.Size(50, 20);
             this.uiLabel77.TabIndex = 162;
@@ -1714,14 +1714,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_10
             // 
-            this.txt1_10.Location = new System.Drawing.Point(165, 120);
+            this.txt1_10.Location = new System.Drawing.Point(160, 120);
             this.txt1_10.Name = "txt1_10";
-            this.txt1_10.Size = new System.Drawing.Size(50, 24);
+            this.txt1_10.Size = new System.Drawing.Size(45, 24);
             this.txt1_10.TabIndex = 163;
             // 
             // uiLabel78
             // 
-            this.uiLabel78.Location = new System.Drawing.Point(115, 152);
+            this.uiLabel78.Location = new System.Drawing.Point(110, 152);
             this.uiLabel78.Name = "uiLabel78";
             this.uiLabel78.Size = new System.Drawing.Size(50, 20);
             this.uiLabel78.TabIndex = 164;
@@ -1730,14 +1730,14 @@ namespace Com.Welrivex.View
             // 
             // txt1_11
             // 
-            this.txt1_11.Location = new System.Drawing.Point(165, 150);
+            this.txt1_11.Location = new System.Drawing.Point(160, 150);
             this.txt1_11.Name = "txt1_11";
-            this.txt1_11.Size = new System.Drawing.Size(50, 24);
+            this.txt1_11.Size = new System.Drawing.Size(45, 24);
             this.txt1_11.TabIndex = 165;
             // 
             // uiLabel79
             // 
-            this.uiLabel79.Location = new System.Drawing.Point(115, 182);
+            this.uiLabel79.Location = new System.Drawing.Point(110, 182);
             this.uiLabel79.Name = "uiLabel79";
             this.uiLabel79.Size = new System.Drawing.Size(50, 20);
             this.uiLabel79.TabIndex = 166;
@@ -1746,9 +1746,9 @@ namespace Com.Welrivex.View
             // 
             // txt1_12
             // 
-            this.txt1_12.Location = new System.Drawing.Point(165, 180);
+            this.txt1_12.Location = new System.Drawing.Point(160, 180);
             this.txt1_12.Name = "txt1_12";
-            this.txt1_12.Size = new System.Drawing.Size(50, 24);
+            this.txt1_12.Size = new System.Drawing.Size(45, 24);
             this.txt1_12.TabIndex = 167;
             // 
             // YmRwlAxisCompentControl
