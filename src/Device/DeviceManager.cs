@@ -100,7 +100,7 @@ namespace Com.Welrivex.Device
                 LogHelper.Error("写入节点" + nodeId + "异常，" + ex.Message);
                 return false;
             }
-            if (_cache.TryGetValue(nodeId, out CachedNode node)) node.Value = value;
+            if (_cache.TryGetValue(nodeId, out CachedNode node)) node.Value = value is Array array ? array.Clone() : value;
             return true;
         }
 

@@ -28,8 +28,9 @@ namespace Sunny.UI
             page.TopLevel = false;
             page.FormBorderStyle = FormBorderStyle.None;
             page.Dock = DockStyle.Fill;
-            tab.Controls.Add(page);
             TabPages.Add(tab);
+            tab.Bounds = DisplayRectangle;
+            tab.Controls.Add(page);
             page.Show();
             return tab;
         }
