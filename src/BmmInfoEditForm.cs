@@ -1,5 +1,4 @@
 using Com.Welrivex.Db;
-using Com.Welrivex.Device.TaskManager;
 using Com.Welrivex.Service;
 using System;
 using System.ComponentModel;
