@@ -41,7 +41,11 @@ namespace Com.Welrivex.View
             // 与编辑框一致：Left 工位没有抓取
             dgvOp.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "抓取ID", DataPropertyName = "CapId", Width = 120, Visible = SysParam.SysPosition != EmSysPosition.Left }));
             dgvOp.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "状态", DataPropertyName = "StateText", Width = 120 }));
-            dgvOp.Columns.Add(CreateButtonColumn(new DataGridColumn { HeaderText = "编辑", DataPropertyName = "Edit", Width = 100 }));
+            DataGridViewButtonColumn edit = CreateButtonColumn(new DataGridColumn { HeaderText = "编辑", DataPropertyName = "Edit", Width = 100 });
+            // mono 的网格不显示 NullValue，按钮文字另用列的 Text
+            edit.Text = "编辑";
+            edit.UseColumnTextForButtonValue = true;
+            dgvOp.Columns.Add(edit);
         }
 
         private void Query()

@@ -46,7 +46,11 @@ namespace Com.Welrivex.View
             dgvRule.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "产品最大宽度(mm)", DataPropertyName = "maxWidth", Width = 160 }));
             dgvRule.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "玻镁板宽度(mm)", DataPropertyName = "bmWidth", Width = 160 }));
             dgvRule.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "是否使用", DataPropertyName = "stateText", Width = 120 }));
-            dgvRule.Columns.Add(CreateButtonColumn(new DataGridColumn { HeaderText = "编辑", DataPropertyName = "Edit", Width = 100 }));
+            DataGridViewButtonColumn edit = CreateButtonColumn(new DataGridColumn { HeaderText = "编辑", DataPropertyName = "Edit", Width = 100 });
+            // mono 的网格不显示 NullValue，按钮文字另用列的 Text
+            edit.Text = "编辑";
+            edit.UseColumnTextForButtonValue = true;
+            dgvRule.Columns.Add(edit);
         }
 
         private void Query()

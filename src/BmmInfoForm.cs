@@ -45,7 +45,11 @@ namespace Com.Welrivex.View
             dgvBmm.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "长度(mm)", DataPropertyName = "Length", Width = 150 }));
             dgvBmm.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "厚度(mm)", DataPropertyName = "Height", Width = 150 }));
             dgvBmm.Columns.Add(CreateTextBoxColumn(new DataGridColumn { HeaderText = "是否使用", DataPropertyName = "UseFlagText", Width = 120 }));
-            dgvBmm.Columns.Add(CreateButtonColumn(new DataGridColumn { HeaderText = "编辑", DataPropertyName = "Edit", Width = 100 }));
+            DataGridViewButtonColumn edit = CreateButtonColumn(new DataGridColumn { HeaderText = "编辑", DataPropertyName = "Edit", Width = 100 });
+            // mono 的网格不显示 NullValue，按钮文字另用列的 Text
+            edit.Text = "编辑";
+            edit.UseColumnTextForButtonValue = true;
+            dgvBmm.Columns.Add(edit);
         }
 
         private void Query()
