@@ -30,6 +30,7 @@ namespace Com.Welrivex.View
             ClientSize = new System.Drawing.Size(560, 140);
             StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(_buttons);
+            AddButton("创建生产任务", () => new CreateTaskForm());
         }
 
         /// <summary>
