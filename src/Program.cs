@@ -31,6 +31,7 @@ namespace Com.Welrivex.View
             StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(_buttons);
             AddButton("信息查询", () => new QueryForm());
+            AddButton("创建生产任务", () => new CreateTaskForm());
         }
 
         /// <summary>
