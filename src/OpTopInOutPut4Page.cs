@@ -30,23 +30,24 @@ namespace Com.Welrivex.View
 
         private void InitBtnStyle()
         {
-            // Only the OFF buttons are restyled red, which sets them apart from the ON buttons.
-            this.btnOFF1.Style = UIStyle.Red;
-            this.btnOFF2.Style = UIStyle.Red;
-            this.btnOFF3.Style = UIStyle.Red;
-            this.btnOFF4.Style = UIStyle.Red;
-            this.btnOFF5.Style = UIStyle.Red;
-            this.btnOFF6.Style = UIStyle.Red;
-            this.btnOFF7.Style = UIStyle.Red;
-            this.btnOFF8.Style = UIStyle.Red;
-            this.btnOFF9.Style = UIStyle.Red;
-            this.btnOFF10.Style = UIStyle.Red;
-            this.btnOFF11.Style = UIStyle.Red;
-            this.btnOFF12.Style = UIStyle.Red;
-            this.btnOFF13.Style = UIStyle.Red;
-            this.btnOFF14.Style = UIStyle.Red;
-            this.btnOFF15.Style = UIStyle.Red;
-            this.btnOFF16.Style = UIStyle.Red;
+            // Only the OFF buttons get the custom style, which sets them apart from the ON
+            // buttons.
+            this.btnOFF1.Style = UIStyle.Custom;
+            this.btnOFF2.Style = UIStyle.Custom;
+            this.btnOFF3.Style = UIStyle.Custom;
+            this.btnOFF4.Style = UIStyle.Custom;
+            this.btnOFF5.Style = UIStyle.Custom;
+            this.btnOFF6.Style = UIStyle.Custom;
+            this.btnOFF7.Style = UIStyle.Custom;
+            this.btnOFF8.Style = UIStyle.Custom;
+            this.btnOFF9.Style = UIStyle.Custom;
+            this.btnOFF10.Style = UIStyle.Custom;
+            this.btnOFF11.Style = UIStyle.Custom;
+            this.btnOFF12.Style = UIStyle.Custom;
+            this.btnOFF13.Style = UIStyle.Custom;
+            this.btnOFF14.Style = UIStyle.Custom;
+            this.btnOFF15.Style = UIStyle.Custom;
+            this.btnOFF16.Style = UIStyle.Custom;
 
             // Button N maps to array index N-1, so btnOn1 is EastON[0] and btnOn16 is EastON[15].
             // ON and OFF use separate tag arrays, so switching a valve off writes true to EastOFF

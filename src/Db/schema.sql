@@ -49,7 +49,7 @@ CREATE TABLE IF NOT EXISTS ImsTask (
     waitQty                     INTEGER NOT NULL DEFAULT 0,
     centerReinforcementQty      INTEGER,
     borderReinforcementQty      INTEGER,
-    rockWoolDensity             REAL,
+    rockWoolDensity             DOUBLE,
     pipeCount                   INTEGER,
     hasMaleGroove               INTEGER NOT NULL DEFAULT 0,
     bottomGlassMagnesium        TEXT,

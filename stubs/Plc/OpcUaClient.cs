@@ -18,6 +18,7 @@ namespace Plc
 
         public void Connect(string endpoint)
         {
+            Connected = false;
             if (!Uri.TryCreate(endpoint, UriKind.Absolute, out Uri uri) || uri.Scheme != "opc.tcp")
             {
                 throw new ArgumentException("Bad endpoint: " + endpoint);

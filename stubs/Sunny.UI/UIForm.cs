@@ -24,10 +24,14 @@ namespace Sunny.UI
             }
         }
 
-        /// <summary>Filled controls (buttons) take the colour as background, the rest as text colour.</summary>
+        /// <summary>Filled controls (buttons) take the colour as background, the rest as text colour; a filled control in Custom style shows its own plain colours.</summary>
         internal static void Apply(Control control, UIStyle style, bool fill)
         {
-            if (!(Of(style) is Color color)) return;
+            if (!(Of(style) is Color color))
+            {
+                if (fill) { control.BackColor = Control.DefaultBackColor; control.ForeColor = Control.DefaultForeColor; }
+                return;
+            }
             if (fill) { control.BackColor = color; control.ForeColor = Color.White; }
             else control.ForeColor = color;
         }

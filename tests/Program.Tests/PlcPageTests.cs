@@ -1,8 +1,7 @@
 using Com.Welrivex.Device;
 using Com.Welrivex.View;
-using Plc;
+using Com.Welrivex.Db;
 using Sunny.UI;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,9 +35,9 @@ namespace Program.Tests
             UiHelper.Find<UIButton>(page, "btnRWLEastVerticalAxisUpward").PerformClick();
             Assert.True(DeviceManager.Instance.ReadItemValue<bool>(Node("DB_CommFromPC", "bRWLEastVerticalAxisUpward")));
 
-            var client = (OpcUaClient)typeof(DeviceManager).GetField("_client", BindingFlags.NonPublic | BindingFlags.Instance)
-                .GetValue(DeviceManager.Instance);
-            client.Disconnect();
+            string endpoint = SysParam.PlcEndpoint;
+            SysParam.PlcEndpoint = "";
+            DeviceManager.Instance.Start();
             try
             {
                 var shown = UiHelper.Answer("确定", () => UiHelper.Find<UIButton>(page, "btnRWLEastVerticalAxisDownward").PerformClick());
@@ -46,6 +45,7 @@ namespace Program.Tests
             }
             finally
             {
+                SysParam.PlcEndpoint = endpoint;
                 DeviceManager.Instance.Start();
                 page.Close();
             }
