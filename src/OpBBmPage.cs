@@ -10,9 +10,9 @@ namespace Com.Welrivex.View
         public OpBBmPage()
         {
             InitializeComponent();
-            // The page set is fixed once, at construction. 绑边 shows only the BBm station page;
-            // other positions show TBm plus the conveyor pages.
-            if (SysParam.SysPosition == EmSysPosition.绑边)
+            // The page set is fixed once, at construction. The BBm station shows only the BBm
+            // station page; other positions show TBm plus the conveyor pages.
+            if (SysParam.SysPosition == EmSysPosition.BBm)
             {
                 uiTabControl1.AddPage(new OpBBmOpPage(DeviceManager.Instance.BBm));
             }

@@ -71,13 +71,15 @@ namespace Com.Welrivex.View
 
                 #region 系统操作
 
+                // Like the conveyors, the caption names the action a click sends: a masked buzzer or
+                // door shows its open caption in red, an unmasked one its mask caption in blue.
                 if (dev.OpCom.C01_FmClose)
-                { btn1FmClose.Text = btn1_Close_text; btn1FmClose.Style = Sunny.UI.UIStyle.Red; }
-                else { btn1FmClose.Text = btn1_Open_text; btn1FmClose.Style = Sunny.UI.UIStyle.Blue; }
+                { btn1FmClose.Text = btn1_Open_text; btn1FmClose.Style = Sunny.UI.UIStyle.Red; }
+                else { btn1FmClose.Text = btn1_Close_text; btn1FmClose.Style = Sunny.UI.UIStyle.Blue; }
 
                 if (dev.OpCom.C02_SafeDoorClose)
-                { btn2DoorClose.Text = btn2_Close_text; btn2DoorClose.Style = Sunny.UI.UIStyle.Red; }
-                else { btn2DoorClose.Text = btn2_Open_text; btn2DoorClose.Style = Sunny.UI.UIStyle.Blue; }
+                { btn2DoorClose.Text = btn2_Open_text; btn2DoorClose.Style = Sunny.UI.UIStyle.Red; }
+                else { btn2DoorClose.Text = btn2_Close_text; btn2DoorClose.Style = Sunny.UI.UIStyle.Blue; }
 
                 // A stopped conveyor shows its start caption in blue. A running one shows its stop
                 // caption in red.
