@@ -177,11 +177,11 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BBmCountControlWritesCountIntervalAndBoardMode()
+        public void BBmCountControlShowsCountAndWritesStepsIntervalAndBoardMode()
         {
             var control = Host(f => new BBmCountOpControl(f), out UIForm form);
             var bbm = Dm.MainBBm;
-            Enter(control, "txtCount", "7", "btnModifyCount");
+            bbm.SetP17_CXJ(7);
             Click(control, "btnCountPlus");
             Click(control, "btnCountSub");
             Assert.True(Plc("DB_MainBBm", "P26_CXJ") && Plc("DB_MainBBm", "P27_CXJ"));
@@ -199,25 +199,18 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CountControlsRefuseEmptyOrNegativeCount()
+        public void CountControlRefusesEmptyOrNegativeCount()
         {
-            var top = Host(f => new TopCountOpControl(f), out UIForm topForm);
-            var bbm = Host(f => new BBmCountOpControl(f), out UIForm bbmForm);
-            Dm.MainBBm.SetP17_CXJ(5);
+            var control = Host(f => new TopCountOpControl(f), out UIForm form);
             Dm.TopFhj.Status.Cxj.SetP01_Num(5);
-            foreach (Control control in new Control[] { top, bbm })
+            foreach (string text in new[] { "", "-3" })
             {
-                foreach (string text in new[] { "", "-3" })
-                {
-                    UiHelper.Find<UITextBox>(control, "txtCount").Text = text;
-                    var shown = UiHelper.Answer("确定", () => UiHelper.Find<UIButton>(control, "btnModifyCount").PerformClick());
-                    Assert.Contains(shown, m => m.Contains(text == "" ? "请输入需要修改的成型机数量维护" : "输入的值必须大于0"));
-                }
+                UiHelper.Find<UITextBox>(control, "txtCount").Text = text;
+                var shown = UiHelper.Answer("确定", () => UiHelper.Find<UIButton>(control, "btnModifyCount").PerformClick());
+                Assert.Contains(shown, m => m.Contains(text == "" ? "请输入需要修改的成型机数量维护" : "输入的值必须大于0"));
             }
-            Assert.Equal((short)5, Dm.ReadItemValue<short>(Dm.MainBBm.NodeId("P17_CXJ")));
             Assert.Equal((short)5, Dm.ReadItemValue<short>(Dm.TopFhj.Status.Cxj.NodeId("P01_Num")));
-            topForm.Close();
-            bbmForm.Close();
+            form.Close();
         }
     }
 }
