@@ -9,8 +9,8 @@ namespace Com.Welrivex.View
         {
             // Creates uiTabControl1, so it must run before AddPage.
             InitializeComponent();
-            uiTabControl1.AddPage(new OpTopInOutPut1Page());
-            uiTabControl1.AddPage(new OpTopInOutPut2Page());
+            uiTabControl1.AddPage(new OpTopInOutPut3Page());
+            uiTabControl1.AddPage(new OpTopInOutPut4Page());
         }
     }
 }

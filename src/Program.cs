@@ -30,6 +30,7 @@ namespace Com.Welrivex.View
             ClientSize = new System.Drawing.Size(560, 140);
             StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(_buttons);
+            AddButton("操作界面", () => new OpForm());
         }
 
         /// <summary>
