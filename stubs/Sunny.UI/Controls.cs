@@ -23,6 +23,29 @@ namespace Sunny.UI
         public string TagString { get; set; }
         public Font TipsFont { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.Clear(BackColor);
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            TextPaint.Draw(e.Graphics, this, TextAlign);
+        }
+    }
+
+    /// <summary>
+    /// Draws a control's text unclipped: mono's Label and Button draw nothing when a line of the font is taller than
+    /// the control, which the pages' small boxes are with the fallback font.
+    /// </summary>
+    internal static class TextPaint
+    {
+        internal static void Draw(Graphics g, Control c, ContentAlignment align)
+        {
+            int a = (int)align;
+            TextFormatFlags flags = TextFormatFlags.NoClipping | TextFormatFlags.WordBreak
+                | (a >= 0x100 ? TextFormatFlags.Bottom : a >= 0x10 ? TextFormatFlags.VerticalCenter : TextFormatFlags.Top)
+                | ((a & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : (a & 0x444) != 0 ? TextFormatFlags.Right : TextFormatFlags.Left);
+            TextRenderer.DrawText(g, c.Text, c.Font, c.ClientRectangle, c.Enabled ? c.ForeColor : SystemColors.GrayText, flags);
+        }
     }
 
     public class UISymbolButton : UIButton
@@ -36,6 +59,8 @@ namespace Sunny.UI
         public UIStyle Style { get => style; set { style = value; StyleColors.Apply(this, value, false); } }
         public bool StyleCustomMode { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e) => TextPaint.Draw(e.Graphics, this, TextAlign);
     }
 
     public class UITextBox : TextBox
