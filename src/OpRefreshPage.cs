@@ -14,6 +14,7 @@ namespace Com.Welrivex.View
         protected OpRefreshPage(string text)
         {
             AutoScaleMode = AutoScaleMode.None;
+            AutoScroll = true;
             ClientSize = new System.Drawing.Size(825, 518);
             Text = text;
         }
