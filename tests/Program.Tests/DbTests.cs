@@ -24,14 +24,14 @@ namespace Program.Tests
             using (var page = new BmmInfoForm())
             {
                 page.Show();
-                Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
+                UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
                     f => Fill(f, ("txtLength", "3000"), ("txtHeight", "5")));
                 BmmInfo added = DbManager.BmmInfo.GetByLength(3000);
                 Assert.Equal(5, added.Height);
                 var grid = UiHelper.Find<UIDataGridView>(page, "dgvBmm");
                 Assert.Equal(1, grid.Rows.Count);
 
-                Dialogs(() => ClickCell(grid, "Edit", 0),
+                UiHelper.Dialogs(() => ClickCell(grid, "Edit", 0),
                     f => Fill(f, ("txtHeight", "6"), ("cbxUseFlag", "禁用")));
                 BmmInfo edited = DbManager.BmmInfo.GetByList().Single();
                 Assert.Equal(new[] { added.Id, 3000, 6, 1 }, new[] { edited.Id, edited.Length, edited.Height, edited.UseFlag });
@@ -47,7 +47,7 @@ namespace Program.Tests
             using (var page = new BmWidthRuleForm())
             {
                 page.Show();
-                Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
+                UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
                     f => Fill(f, ("txtMinWidth", "1000"), ("txtMaxWidth", "1200"), ("txtBmWidth", "980")));
                 BmWidthRule rule = DbManager.BmWidth.GetAll().Single();
                 Assert.Equal(new[] { 1000, 1200, 980, 0 }, new[] { rule.minWidth, rule.maxWidth, rule.bmWidth, rule.state });
@@ -65,10 +65,10 @@ namespace Program.Tests
             using (var page = new BmmInfoForm())
             {
                 page.Show();
-                Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
+                UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
                     f => Fill(f, ("txtLength", "3000"), ("txtHeight", "8")),
                     f => Ok(f, texts),
-                    f => Press(f, "取消"));
+                    f => UiHelper.Press(f, "取消"));
                 page.Close();
             }
             Assert.Single(DbManager.BmmInfo.GetByList());
@@ -76,10 +76,10 @@ namespace Program.Tests
             using (var page = new BmWidthRuleForm())
             {
                 page.Show();
-                Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
+                UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
                     f => Fill(f, ("txtMinWidth", "1200"), ("txtMaxWidth", "1220"), ("txtBmWidth", "1200")),
                     f => Ok(f, texts),
-                    f => Press(f, "取消"));
+                    f => UiHelper.Press(f, "取消"));
                 page.Close();
             }
             Assert.Empty(DbManager.BmWidth.GetAll());
@@ -95,7 +95,7 @@ namespace Program.Tests
                 page.Show();
                 var grid = UiHelper.Find<UIDataGridView>(page, "dgvOp");
                 Assert.Equal("待抓板", grid.Rows[0].Cells["StateText"].Value);
-                Dialogs(() => ClickCell(grid, "Edit", 0), f => Fill(f, ("cbxState", "2-送料完成")));
+                UiHelper.Dialogs(() => ClickCell(grid, "Edit", 0), f => Fill(f, ("cbxState", "2-送料完成")));
                 Assert.Equal(2, DbManager.BBmOp.GetAll().Single().State);
                 Assert.Equal("送料完成", grid.Rows[0].Cells["StateText"].Value);
                 page.Close();
@@ -206,33 +206,6 @@ namespace Program.Tests
         #region 辅助
 
         /// <summary>
-        /// 运行 action；其间打开的每个模态窗口(含关掉上一层后重回顶层的)依次交给下一步处理
-        /// </summary>
-        private static void Dialogs(Action action, params Action<Form>[] steps)
-        {
-            Form last = null;
-            int next = 0;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-                if (top == null || top == last || next >= steps.Length) return;
-                last = top;
-                steps[next++](top);
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            Assert.Equal(steps.Length, next);
-        }
-
-        /// <summary>
         /// 填写编辑框(文本框或下拉项)后按确定
         /// </summary>
         private static void Fill(Form form, params (string name, string text)[] values)
@@ -245,22 +218,13 @@ namespace Program.Tests
                 else
                     c.Text = text;
             }
-            Press(form, "确定");
+            UiHelper.Press(form, "确定");
         }
 
         private static void Ok(Form form, List<string> texts)
         {
-            texts.Add(string.Join(" ", UiHelper.All(form).OfType<Label>().Select(l => l.Text)));
-            Press(form, "确定");
-        }
-
-        /// <summary>
-        /// 按钮在消息循环中按下：mono 的计时器在 Tick 未返回时不再触发，按下后打开的对话框要等它返回
-        /// </summary>
-        private static void Press(Form form, string text)
-        {
-            Button btn = UiHelper.All(form).OfType<Button>().First(b => b.Text == text && b.Visible);
-            form.BeginInvoke(new Action(btn.PerformClick));
+            texts.Add(UiHelper.Labels(form));
+            UiHelper.Press(form, "确定");
         }
 
         private static void ClickCell(DataGridView grid, string column, int row)
