@@ -88,16 +88,14 @@ namespace Program.Tests
             var start = UiHelper.Find<UIButton>(page, "btnStartTb");
             Assert.False(start.Enabled);
             // The captcha is read from the form, as the operator reads it from the picture.
-            var captcha = new System.Windows.Forms.Timer { Interval = 30 };
-            captcha.Tick += (s, e) =>
-            {
-                foreach (CaptchaForm f in Application.OpenForms.OfType<CaptchaForm>().Where(f => f.Visible))
+            UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnVaildTb").PerformClick(),
+                f => UiHelper.Press(f, "确定"),
+                f =>
+                {
                     UiHelper.Find<Control>(f, "txtInputCode").Text =
                         (string)typeof(CaptchaForm).GetField("validCode", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-            };
-            captcha.Start();
-            Click(page, "btnVaildTb");
-            captcha.Dispose();
+                    UiHelper.Press(f, "确定");
+                });
             Assert.True(start.Enabled);
             Assert.True(UiHelper.Find<UIButton>(page, "btnCancelTb").Enabled);
 
