@@ -28,7 +28,7 @@ namespace Program.Tests
                     f => Fill(f, ("txtLength", "3000"), ("txtHeight", "5")));
                 BmmInfo added = DbManager.BmmInfo.GetByLength(3000);
                 Assert.Equal(5, added.Height);
-                var grid = UiHelper.Find<UIDataGridView>(page, "dgvBmm");
+                var grid = UiHelper.Find<UIDataGridView>(page, "dgvData");
                 Assert.Equal(1, grid.Rows.Count);
 
                 UiHelper.Dialogs(() => ClickCell(grid, "Edit", 0),
@@ -51,7 +51,7 @@ namespace Program.Tests
                     f => Fill(f, ("txtMinWidth", "1000"), ("txtMaxWidth", "1200"), ("txtBmWidth", "980")));
                 BmWidthRule rule = DbManager.BmWidth.GetAll().Single();
                 Assert.Equal(new[] { 1000, 1200, 980, 0 }, new[] { rule.minWidth, rule.maxWidth, rule.bmWidth, rule.state });
-                Assert.Equal(1, UiHelper.Find<UIDataGridView>(page, "dgvRule").Rows.Count);
+                Assert.Equal(1, UiHelper.Find<UIDataGridView>(page, "dgvData").Rows.Count);
                 page.Close();
             }
         }
@@ -93,7 +93,7 @@ namespace Program.Tests
             using (var page = new BBmOpForm())
             {
                 page.Show();
-                var grid = UiHelper.Find<UIDataGridView>(page, "dgvOp");
+                var grid = UiHelper.Find<UIDataGridView>(page, "dgvData");
                 Assert.Equal("待抓板", grid.Rows[0].Cells["StateText"].Value);
                 UiHelper.Dialogs(() => ClickCell(grid, "Edit", 0), f => Fill(f, ("cbxState", "2-送料完成")));
                 Assert.Equal(2, DbManager.BBmOp.GetAll().Single().State);
@@ -112,7 +112,7 @@ namespace Program.Tests
             using (var page = new BatchForm())
             {
                 page.Show();
-                DataGridViewRow row = UiHelper.Find<UIDataGridView>(page, "dgvBatch").Rows.Cast<DataGridViewRow>().Single();
+                DataGridViewRow row = UiHelper.Find<UIDataGridView>(page, "dgvData").Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal(new object[] { 5800, 1150, 50, 3, "凸边框", "待生产", 7 },
                     new[] { "ProductLength", "ProductWidth", "ProductHeight", "ProductCount", "MaleFlagText", "StateText", "ImstaskId" }.Select(c => row.Cells[c].Value));
                 page.Close();
