@@ -14,7 +14,7 @@ namespace Com.Welrivex.Device
         /// </summary>
         private static readonly Dictionary<int, GzBaseDevice> All = new Dictionary<int, GzBaseDevice>();
 
-        private GzBaseDevice(int index) : base("DB_Gz" + index)
+        protected GzBaseDevice(int index) : base("DB_Gz" + index)
         {
             Index = index;
             All[index] = this;

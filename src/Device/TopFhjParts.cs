@@ -114,12 +114,12 @@ namespace Com.Welrivex.Device
     }
 
     /// <summary>
-    /// 上面板滚筒：有料信号
+    /// 上面板滚筒：另有有料信号
     /// </summary>
-    public class TopGtEntity : PlcEntity
+    public class TopGtEntity : GzBaseDevice
     {
         /// <param name="index">滚筒号</param>
-        public TopGtEntity(int index) : base("DB_Gz" + index)
+        public TopGtEntity(int index) : base(index)
         {
         }
 
