@@ -55,7 +55,7 @@ namespace Com.Welrivex.Device
         /// <summary>
         /// 设定速度
         /// </summary>
-        public bool SetSpeed(float speed) => Set(nameof(SetSpeed), speed);
+        public bool SetSpeed(float speed) => Set(nameof(Speed), speed);
 
         /// <summary>
         /// 滚筒号为 index 的滚筒

@@ -81,7 +81,7 @@ namespace Program.Tests
                 Assert.True(DeviceManager.Instance.ReadItemValue<bool>(Node(index, "Stop")));
                 UiHelper.Find<UITextBox>(row, "txtSpeed").Text = "12.5";
                 UiHelper.Find<UIButton>(row, "btnSetSpeed").PerformClick();
-                Assert.Equal(12.5f, DeviceManager.Instance.ReadItemValue<float>(Node(index, "SetSpeed")));
+                Assert.True(Until(() => UiHelper.Find<UILabel>(row, "lblSpeed").Text == "速度：12.5"));
             }
             finally
             {
@@ -103,7 +103,7 @@ namespace Program.Tests
                 Assert.Equal(new[] { "请输入需要设定的滚筒速度" }, UiHelper.Answer("确定", set.PerformClick));
                 UiHelper.Find<UITextBox>(row, "txtSpeed").Text = "快";
                 Assert.StartsWith("设定滚筒速度异常", UiHelper.Answer("确定", set.PerformClick).Single());
-                Assert.Equal(0f, DeviceManager.Instance.ReadItemValue<float>(Node(405, "SetSpeed")));
+                Assert.Equal(0f, DeviceManager.Instance.ReadItemValue<float>(Node(405, "Speed")));
             }
             finally
             {
