@@ -89,13 +89,16 @@ namespace Com.Welrivex.Device
 
         public bool WriteItemValueArray<T>(string nodeId, T[] values) => Write(nodeId, values, () => _client.WriteArray(nodeId, values));
 
+        /// <summary>
+        /// 写节点：PLC 拒绝的写入返回 false；PLC 未连接时抛出客户端的异常，由界面提示
+        /// </summary>
         private bool Write(string nodeId, object value, Action write)
         {
             try
             {
                 write();
             }
-            catch (Exception ex)
+            catch (Exception ex) when (OpcConnection)
             {
                 LogHelper.Error("写入节点" + nodeId + "异常，" + ex.Message);
                 return false;

@@ -27,6 +27,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ValveButtonWithoutPlcShowsThePagesErrorDialog()
+        {
+            UiHelper.Start();
+            var page = new OpTBm4ValveOpPage();
+            page.Show();
+            UiHelper.WithoutPlc(() =>
+            {
+                var shown = UiHelper.Answer("确定", () => UiHelper.Find<UIButton>(page, "btnOn3").PerformClick());
+                Assert.Equal(new[] { "电磁阀3_ON按下操作异常，BadNotConnected" }, shown);
+            });
+            page.Close();
+        }
+
+        [Fact]
         public void ZjCommandButtonWritesItsNodeAndIsRefusedWithoutPlc()
         {
             UiHelper.Start();
@@ -35,20 +49,12 @@ namespace Program.Tests
             UiHelper.Find<UIButton>(page, "btnRWLEastVerticalAxisUpward").PerformClick();
             Assert.True(DeviceManager.Instance.ReadItemValue<bool>(Node("DB_CommFromPC", "bRWLEastVerticalAxisUpward")));
 
-            string endpoint = SysParam.PlcEndpoint;
-            SysParam.PlcEndpoint = "";
-            DeviceManager.Instance.Start();
-            try
+            UiHelper.WithoutPlc(() =>
             {
                 var shown = UiHelper.Answer("确定", () => UiHelper.Find<UIButton>(page, "btnRWLEastVerticalAxisDownward").PerformClick());
                 Assert.Contains(shown, s => s.Contains("未连接PLC"));
-            }
-            finally
-            {
-                SysParam.PlcEndpoint = endpoint;
-                DeviceManager.Instance.Start();
-                page.Close();
-            }
+            });
+            page.Close();
             Assert.False(DeviceManager.Instance.ReadItemValue<bool>(Node("DB_CommFromPC", "bRWLEastVerticalAxisDownward")));
         }
 

@@ -31,14 +31,17 @@ namespace Program.Tests
         }
 
         /// <summary>
-        /// Hands the dialogs, in turn, to the steps; each of them must come.
+        /// Hands the dialogs, in turn, to the steps; each of them must come. A dialog beyond them is
+        /// closed, and fails the test.
         /// </summary>
         public static void Dialogs(Action action, params Action<Form>[] steps)
         {
             int next = 0;
             Handle(action, form =>
             {
-                if (next < steps.Length) steps[next++](form);
+                if (next < steps.Length) steps[next](form);
+                else form.BeginInvoke(new Action(form.Close));
+                next++;
             });
             Assert.Equal(steps.Length, next);
         }
@@ -91,6 +94,25 @@ namespace Program.Tests
         {
             SysParam.DbPath = Path.Combine(Path.GetTempPath(), "program-test-" + Guid.NewGuid().ToString("N") + ".db");
             DeviceManager.Instance.Start();
+        }
+
+        /// <summary>
+        /// Runs the action while the PLC is not connected (an endpoint that is no opc.tcp address).
+        /// </summary>
+        public static void WithoutPlc(Action action)
+        {
+            string endpoint = SysParam.PlcEndpoint;
+            SysParam.PlcEndpoint = "";
+            DeviceManager.Instance.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                SysParam.PlcEndpoint = endpoint;
+                DeviceManager.Instance.Start();
+            }
         }
     }
 }
