@@ -149,8 +149,8 @@ namespace Com.Welrivex.View
             bool isExist = false;
             List<BmWidthRule> allRules =  DbManager.BmWidth.GetAll();
             // Two rules count as the same only if all three widths match. The state is not
-            // compared.
-            isExist = allRules.Any(x=>x.bmWidth ==bmWidth && x.minWidth==minWidth&& x.maxWidth==maxWidth);
+            // compared, and the rule being edited is skipped by its Id.
+            isExist = allRules.Any(x=>x.Id != _l.Id && x.bmWidth ==bmWidth && x.minWidth==minWidth&& x.maxWidth==maxWidth);
             if (isExist)
             {
                 ShowWarningDialog("已经存在一样的规则", false);

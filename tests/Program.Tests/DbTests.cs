@@ -41,17 +41,27 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BmWidthRuleForm_AddsRule()
+        public void BmWidthRuleForm_AddsRuleSwitchesItsStateAndRefusesTheSameWidths()
         {
             UiHelper.Start();
             using (var page = new BmWidthRuleForm())
             {
                 page.Show();
-                UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
-                    f => Fill(f, ("txtMinWidth", "1000"), ("txtMaxWidth", "1200"), ("txtBmWidth", "980")));
+                (string, string)[] widths = { ("txtMinWidth", "1000"), ("txtMaxWidth", "1200"), ("txtBmWidth", "980") };
+                UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(), f => Fill(f, widths));
                 BmWidthRule rule = DbManager.BmWidth.GetAll().Single();
                 Assert.Equal(new[] { 1000, 1200, 980, 0 }, new[] { rule.minWidth, rule.maxWidth, rule.bmWidth, rule.state });
-                Assert.Equal(1, UiHelper.Find<UIDataGridView>(page, "dgvData").Rows.Count);
+                var grid = UiHelper.Find<UIDataGridView>(page, "dgvData");
+                Assert.Equal(1, grid.Rows.Count);
+
+                UiHelper.Dialogs(() => ClickCell(grid, "Edit", 0), f => Fill(f, ("cbxUseFlag", "禁用")));
+                Assert.Equal(1, DbManager.BmWidth.GetAll().Single().state);
+
+                var texts = new List<string>();
+                UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
+                    f => Fill(f, widths), f => Ok(f, texts), f => UiHelper.Press(f, "取消"));
+                Assert.Equal(new[] { "已经存在一样的规则" }, texts);
+                Assert.Single(DbManager.BmWidth.GetAll());
                 page.Close();
             }
         }
@@ -154,8 +164,8 @@ namespace Program.Tests
         public void ImsTaskSelectForm_ListsOnlyTasksWaiting()
         {
             UiHelper.Start();
-            AddImsTask("'A', '5800*1150*50', 10, 10, 0");
-            AddImsTask("'B', '5800*1150*75', 10, 4, 6");
+            AddImsTask(new ImsTask { itemName = "A", spec = "5800*1150*50", planQty = 10, completedQty = 10 });
+            AddImsTask(new ImsTask { itemName = "B", spec = "5800*1150*75", planQty = 10, completedQty = 4, waitQty = 6 });
             using (var form = new ImsTaskSelectForm())
             {
                 form.Show();
@@ -233,14 +243,20 @@ namespace Program.Tests
                 .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
         }
 
-        private static void AddImsTask(string values)
+        /// <summary>
+        /// Inserts the task as the task system would, every column a parameter.
+        /// </summary>
+        internal static void AddImsTask(ImsTask task)
         {
+            // 首次打开时建表
+            DbManager.ImsTask.GetImportable();
+            PropertyInfo[] columns = typeof(ImsTask).GetProperties().Where(p => p.CanWrite && p.Name != nameof(ImsTask.Id)).ToArray();
             using (var conn = new SqliteConnection("Data Source=" + SysParam.DbPath))
+            using (var cmd = new SqliteCommand($"INSERT INTO ImsTask ({string.Join(", ", columns.Select(p => p.Name))}) VALUES ({string.Join(", ", columns.Select(p => "@" + p.Name))})", conn))
             {
                 conn.Open();
-                // 首次打开时建表
-                DbManager.ImsTask.GetImportable();
-                new SqliteCommand("INSERT INTO ImsTask (itemName, spec, planQty, completedQty, waitQty) VALUES (" + values + ")", conn).ExecuteNonQuery();
+                foreach (PropertyInfo p in columns) cmd.Parameters.AddWithValue("@" + p.Name, p.GetValue(task) ?? DBNull.Value);
+                cmd.ExecuteNonQuery();
             }
         }
 

@@ -1,7 +1,6 @@
 using Com.Welrivex.Db;
 using Com.Welrivex.Device;
 using Com.Welrivex.View;
-using Mono.Data.Sqlite;
 using Sunny.UI;
 using System.Linq;
 using System.Windows.Forms;
@@ -65,14 +64,7 @@ namespace Program.Tests
         public void ScheduledTaskIsImportedIntoTheForm()
         {
             UiHelper.Start();
-            DbManager.ImsTask.GetImportable();
-            using (var conn = new SqliteConnection("Data Source=" + SysParam.DbPath))
-            {
-                conn.Open();
-                var cmd = new SqliteCommand("INSERT INTO ImsTask (scheduleDate, customerName, itemName, spec, planQty, waitQty, rockWoolDensity, hasMaleGroove, bottomGlassMagnesium) " +
-                    "VALUES ('2026-12-14', '客户甲', '岩棉夹芯板', '3000*1150*75', 20, 8, 1.2, 0, '5mm玻镁板')", conn);
-                cmd.ExecuteNonQuery();
-            }
+            DbTests.AddImsTask(new ImsTask { scheduleDate = "2026-12-14", customerName = "客户甲", itemName = "岩棉夹芯板", spec = "3000*1150*75", planQty = 20, waitQty = 8, rockWoolDensity = 1.2, bottomGlassMagnesium = "5mm玻镁板" });
             var main = new MainForm();
             CreateTaskForm form = OpenCreateTaskForm(main);
 
