@@ -37,8 +37,6 @@ namespace Plc
             Connected = true;
         }
 
-        public void Disconnect() => Connected = false;
-
         public T Read<T>(string nodeId)
         {
             lock (Sync)

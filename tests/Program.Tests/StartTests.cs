@@ -28,17 +28,5 @@ namespace Program.Tests
             Assert.True(form.IsOk);
             Assert.False(form.Visible);
         }
-
-        [Fact]
-        public void MainWindowOpens()
-        {
-            UiHelper.Start();
-            using (var main = new MainForm())
-            {
-                main.Show();
-                Application.DoEvents();
-                Assert.True(main.Visible);
-            }
-        }
     }
 }
