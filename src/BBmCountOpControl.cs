@@ -197,10 +197,24 @@ namespace Com.Welrivex.View
         /// <param name="e"></param>
         private void btnBmModify_Click(object sender, EventArgs e)
         {
-            // There is no try/catch, confirmation or refresh here. Any exception from bool.Parse
-            // or the device call leaves this handler unhandled.
-            DeviceManager.Instance.MainBBm.SetP53_BM(bool.Parse(cbx53.Value));
-            _form.ShowInfoTip("修改操作执行成功", 1000);
+            // There is no refresh here. Any exception from bool.Parse or the device call is
+            // reported in the error dialog.
+            try
+            {
+                //弹出确认对话框
+                bool isBln = _form.ShowAskDialog("请确认是否进行修改底玻美联锁操作?");
+                if (!isBln)
+                {
+                    return;
+                }
+
+                DeviceManager.Instance.MainBBm.SetP53_BM(bool.Parse(cbx53.Value));
+                _form.ShowInfoTip("修改操作执行成功", 1000);
+            }
+            catch (Exception ex)
+            {
+                _form.ShowErrorDialog("修改操作异常，" + ex.Message);
+            }
         }
     }
 }

@@ -184,8 +184,12 @@ namespace Program.Tests
             Click(control, "btnCountSub");
             Assert.True(Plc("DB_MainBBm", "P26_CXJ") && Plc("DB_MainBBm", "P27_CXJ"));
             Enter(control, "txtNeedTime", "30", "btnTimeModify");
-            UiHelper.Find<Com.ControlEx.ComboBoxEx>(control, "cbx53").SelectedIndex = 0;
-            UiHelper.Find<UIButton>(control, "btnBmModify").PerformClick();
+            var board = UiHelper.Find<Com.ControlEx.ComboBoxEx>(control, "cbx53");
+            board.SelectedIndex = -1;
+            var shown = UiHelper.Answer("确定", () => UiHelper.Find<UIButton>(control, "btnBmModify").PerformClick());
+            Assert.Contains(shown, s => s.Contains("修改操作异常"));
+            board.SelectedIndex = 0;
+            Click(control, "btnBmModify");
             Dm.Poll();
             control.SetValue();
             Assert.Equal("成型机数量维护：7", UiHelper.Find<UILabel>(control, "lblCount").Text);
