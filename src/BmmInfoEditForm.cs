@@ -103,6 +103,13 @@ namespace Com.Welrivex.View
                 return false;
             }
 
+            int height;
+            if (!int.TryParse(txtHeight.Text, out height))
+            {
+                ShowWarningDialog("等级代码格式输入有误，只能输入整数", false);
+                return false;
+            }
+
             // Length must be unique. A record with the same length is accepted only when its Id
             // equals the one being edited, so re-saving a board under its own length passes. _l.Id
             // is read here, so Bmm has to be assigned before the dialog is confirmed.

@@ -67,7 +67,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void EditDialogs_RefuseDuplicateLengthAndBoardNotNarrowerThanProduct()
+        public void EditDialogs_RefuseDuplicateLengthFractionalThicknessAndBoardNotNarrowerThanProduct()
         {
             UiHelper.Start();
             DbManager.BmmInfo.Add(new BmmInfo { Length = 3000, Height = 5 });
@@ -77,6 +77,8 @@ namespace Program.Tests
                 page.Show();
                 UiHelper.Dialogs(() => UiHelper.Find<UIButton>(page, "btnAdd").PerformClick(),
                     f => Fill(f, ("txtLength", "3000"), ("txtHeight", "8")),
+                    f => Ok(f, texts),
+                    f => Fill(f, ("txtLength", "3100"), ("txtHeight", "8.5")),
                     f => Ok(f, texts),
                     f => UiHelper.Press(f, "取消"));
                 page.Close();
@@ -93,7 +95,7 @@ namespace Program.Tests
                 page.Close();
             }
             Assert.Empty(DbManager.BmWidth.GetAll());
-            Assert.Equal(new[] { "已经存在长度：3000mm的已玻镁板，请重新输入", "请输入的玻镁板宽度必须小于产品的最小宽度和最大宽度" }, texts);
+            Assert.Equal(new[] { "已经存在长度：3000mm的已玻镁板，请重新输入", "等级代码格式输入有误，只能输入整数", "请输入的玻镁板宽度必须小于产品的最小宽度和最大宽度" }, texts);
         }
 
         [Fact]
