@@ -86,7 +86,7 @@ namespace Com.Welrivex.View
                 if (count > 0 && count % 17 == 0)
                 {
                     ctlTop = tempTop;
-                    ctlLeft = ctlLeft + ctlLeft + ctlWidth + spaceWidth;
+                    ctlLeft = ctlLeft + ctlWidth + spaceWidth;
                 }
                 else
                 {
