@@ -214,6 +214,11 @@ namespace Com.Welrivex.View
             lgRWFlySawBeltEnable.Tag = BuildNodeId("DB_CommToPC", "xRWFlySawBeltEnable");
             lgRWFlySawBeltAxisError.Tag = BuildNodeId("DB_CommToPC", "xRWFlySawBeltAxisError");
             lgRWFlySawBeltSyncStatus.Tag = BuildNodeId("DB_CommToPC", "xRWFlySawBeltSyncStatus");
+
+            lgRWBufferBeltRunning_West.Tag = BuildNodeId("DB_CommToPC", "xRWBufferBeltRunning_West");
+            lgRWBufferBeltError_West.Tag = BuildNodeId("DB_CommToPC", "xRWBufferBeltError_West");
+            lgRWBufferBeltRunning_East.Tag = BuildNodeId("DB_CommToPC", "xRWBufferBeltRunning_East");
+            lgRWBufferBeltError_East.Tag = BuildNodeId("DB_CommToPC", "xRWBufferBeltError_East");
         }
 
         private static string BuildNodeId(string dbName, string variableName)
@@ -268,6 +273,11 @@ namespace Com.Welrivex.View
                 UILightState beltErrorState = ReadLightState(lgRWFlySawBeltAxisError);
                 UILightState beltSyncState = ReadLightState(lgRWFlySawBeltSyncStatus);
 
+                UILightState westShortRunState = ReadLightState(lgRWBufferBeltRunning_West);
+                UILightState westShortErrorState = ReadLightState(lgRWBufferBeltError_West);
+                UILightState eastShortRunState = ReadLightState(lgRWBufferBeltRunning_East);
+                UILightState eastShortErrorState = ReadLightState(lgRWBufferBeltError_East);
+
                 // All values are read first, then pushed to the controls in one BeginInvoke on the
                 // UI thread, so the fields of one tick show a single snapshot. Controls must not
                 // be written from the background thread.
@@ -290,6 +300,11 @@ namespace Com.Welrivex.View
                     lgRWFlySawBeltEnable.State = beltEnableState;
                     lgRWFlySawBeltAxisError.State = beltErrorState;
                     lgRWFlySawBeltSyncStatus.State = beltSyncState;
+
+                    lgRWBufferBeltRunning_West.State = westShortRunState;
+                    lgRWBufferBeltError_West.State = westShortErrorState;
+                    lgRWBufferBeltRunning_East.State = eastShortRunState;
+                    lgRWBufferBeltError_East.State = eastShortErrorState;
                 }));
             }
             catch { }

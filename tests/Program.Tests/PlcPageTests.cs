@@ -72,6 +72,14 @@ namespace Program.Tests
             Assert.Equal(UILightState.On, UiHelper.Find<UILight>(page, "lgRWEmpty").State);
             Assert.Equal("42", UiHelper.Find<UITextBox>(page, "txtRWImportedTimes").Text);
             page.Close();
+
+            DeviceManager.Instance.WriteItemValue(Node("DB_CommToPC", "xRWBufferBeltError_West"), true);
+            var belts = new OpYmZj3Page();
+            belts.Show();
+            belts.SetDeviceContent();
+            Application.DoEvents();
+            Assert.Equal(UILightState.On, UiHelper.Find<UILight>(belts, "lgRWBufferBeltError_West").State);
+            belts.Close();
         }
 
         [Fact]
