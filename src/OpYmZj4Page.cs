@@ -119,7 +119,7 @@ namespace Com.Welrivex.View
                 this.txtRWLCuttingLengthOffset.Text = ReadFloatText(txtRWLCuttingLengthOffset, "F0");
                 this.txtRWSawSpeed.Text = ReadFloatText(txtRWSawSpeed, "F0");
                 this.txtRWCuttingDraggingSpeed.Text = ReadFloatText(txtRWCuttingDraggingSpeed, "F0");
-                this.txtWriteDownDataReserved_3.Text = ReadFloatText(txtWriteDownDataReserved_3, "F0");
+                this.txtWriteDownDataReserved_3.Text = ReadFloatText(txtWriteDownDataReserved_3, "F2");
                 this.txtWriteDownDataReserved_4.Text = ReadFloatText(txtWriteDownDataReserved_4, "F2");
             }
             catch (Exception e)

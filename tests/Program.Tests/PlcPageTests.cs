@@ -87,6 +87,7 @@ namespace Program.Tests
         {
             UiHelper.Start();
             DeviceManager.Instance.WriteItemValue(Node("DB_CommFromPC", "RWSawSpeed"), 1500f);
+            DeviceManager.Instance.WriteItemValue(Node("DB_CommFromPC", "WriteDownDataReserved_3"), 1.25f);
             var page = new OpYmZj4Page();
             page.Show();
             UITextBox saw = UiHelper.Find<UITextBox>(page, "txtRWSawSpeed");
@@ -102,6 +103,7 @@ namespace Program.Tests
             saw.Text = "1600";
             UiHelper.Find<UIButton>(page, "btnSave").PerformClick();
             Assert.Equal(1600f, DeviceManager.Instance.ReadItemValue<float>(Node("DB_CommFromPC", "RWSawSpeed")));
+            Assert.Equal(1.25f, DeviceManager.Instance.ReadItemValue<float>(Node("DB_CommFromPC", "WriteDownDataReserved_3")));
             Assert.True(DeviceManager.Instance.ReadItemValue<bool>(Node("DB_CommFromPC", "bSaveData")));
             Assert.False(saw.Enabled);
 
