@@ -62,7 +62,7 @@ namespace Com.Welrivex.View
             this.btnModifyCount.TipsFont = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.btnModifyCount.Visible = false;
             this.btnModifyCount.ZoomScaleRect = new System.Drawing.Rectangle(0, 0, 0, 0);
-            this.btnModifyCount.Click += new System.EventHandler(this.btnModifyHeight_Click);
+            this.btnModifyCount.Click += new System.EventHandler(this.btnModifyCount_Click);
             // 
             // txtCount
             // 

@@ -45,7 +45,7 @@ namespace Com.Welrivex.View
         /// <summary>
         /// 修改成型机维护数量
         /// </summary>
-        private void btnModifyHeight_Click(object sender, EventArgs e)
+        private void btnModifyCount_Click(object sender, EventArgs e)
         {
             try
             {

@@ -272,7 +272,7 @@ namespace Com.Welrivex.View
             return string.IsNullOrEmpty(text) ? "未知" : text;
         }
 
-        private void txt2Width_TextChanged(object sender, EventArgs e)
+        private void txtP4_Width_TextChanged(object sender, EventArgs e)
         {
             try
             {
@@ -1040,7 +1040,7 @@ namespace Com.Welrivex.View
             txtP4_Width.TextAlignment = ContentAlignment.MiddleLeft;
             txtP4_Width.Watermark = "";
             txtP4_Width.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
-            txtP4_Width.TextChanged += txt2Width_TextChanged;
+            txtP4_Width.TextChanged += txtP4_Width_TextChanged;
             // 
             // txtP5_Height
             // 

@@ -11,10 +11,10 @@ namespace Com.Welrivex.View
         {
             InitializeComponent();
 
-            this.Load += OpBBmOpComPage_Load;
+            this.Load += OpBmOpComPage_Load;
         }
 
-        private void OpBBmOpComPage_Load(object sender, EventArgs e)
+        private void OpBmOpComPage_Load(object sender, EventArgs e)
         {
             try
             {

@@ -244,13 +244,13 @@ namespace Com.Welrivex.View
             InitializeComponent();
             // The Load handler is attached after InitializeComponent, so the timer it configures
             // already exists when Load is raised.
-            this.Load += OpBBmOpComPage_Load;
+            this.Load += OpTop3ValvePage_Load;
         }
 
         /// <summary>
         /// 窗体Load
         /// </summary>
-        private void OpBBmOpComPage_Load(object sender, EventArgs e)
+        private void OpTop3ValvePage_Load(object sender, EventArgs e)
         {
             try
             {

@@ -35,7 +35,7 @@ namespace Com.Welrivex.View
             this.lblGtGoods63.Text = "滚筒63：" + hasgoods;
         }
 
-        private void btnModifyHeight_Click(object sender, EventArgs e)
+        private void btnModifyCount_Click(object sender, EventArgs e)
         {
             try
             {
