@@ -46,11 +46,11 @@ namespace Com.Welrivex.View
         {
             try
             {
-                BmBaseDevice bbnDevice = _bbm;
-                lblSlRequestAction.Text = $"送料请求应答：{bbnDevice.SL.SlWriteRequestAction}";
+                BmBaseDevice device = _bbm;
+                lblSlRequestAction.Text = $"送料请求应答：{device.SL.SlWriteRequestAction}";
                 // Red means the flag is currently True. The caption names the value a click will
                 // write, which is always the inverse of the flag.
-                if (bbnDevice.SL.SlWriteRequestAction)
+                if (device.SL.SlWriteRequestAction)
                 {
                     btnSlRequestAction.Text = "置为False";
                     btnSlRequestAction.Style = Sunny.UI.UIStyle.Red;
@@ -61,8 +61,8 @@ namespace Com.Welrivex.View
                     btnSlRequestAction.Style = Sunny.UI.UIStyle.Blue;
                 }
 
-                lblSlFinishAction.Text = $"送料完成应答：{bbnDevice.SL.SlWriteFinishAction}";
-                if (bbnDevice.SL.SlWriteFinishAction)
+                lblSlFinishAction.Text = $"送料完成应答：{device.SL.SlWriteFinishAction}";
+                if (device.SL.SlWriteFinishAction)
                 {
                     btnSlFinishAction.Text = "置为False";
                     btnSlFinishAction.Style = Sunny.UI.UIStyle.Red;
@@ -74,13 +74,13 @@ namespace Com.Welrivex.View
                 }
 
                 // Without a gripping station only the feeding-station flags are refreshed.
-                if (bbnDevice.Cap == null)
+                if (device.Cap == null)
                 {
                     return;
                 }
 
-                lblCapRequestAction.Text = $"抓取请求应答：{bbnDevice.Cap.CapWriteRequestAction}";
-                if (bbnDevice.Cap.CapWriteRequestAction)
+                lblCapRequestAction.Text = $"抓取请求应答：{device.Cap.CapWriteRequestAction}";
+                if (device.Cap.CapWriteRequestAction)
                 {
                     btnCapRequestAction.Text = "置为False";
                     btnCapRequestAction.Style = Sunny.UI.UIStyle.Red;
@@ -91,8 +91,8 @@ namespace Com.Welrivex.View
                     btnCapRequestAction.Style = Sunny.UI.UIStyle.Blue;
                 }
 
-                lblCapFinishAction.Text = $"抓取完成应答：{bbnDevice.Cap.CapWriteFinishAction}";
-                if (bbnDevice.Cap.CapWriteFinishAction)
+                lblCapFinishAction.Text = $"抓取完成应答：{device.Cap.CapWriteFinishAction}";
+                if (device.Cap.CapWriteFinishAction)
                 {
                     btnCapFinishAction.Text = "置为False";
                     btnCapFinishAction.Style = Sunny.UI.UIStyle.Red;

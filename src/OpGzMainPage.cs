@@ -64,10 +64,9 @@ namespace Com.Welrivex.View
             _gtCtls = new List<OpGzControl>(list.Count);
             int ctlWidth = 475;
             int ctlHeight = 35;
-            int tempTop = 30;
-            int ctlTop = tempTop;
-            int tempLeft = 30;
-            int ctlLeft = tempLeft;
+            int columnTop = 30;
+            int ctlTop = columnTop;
+            int ctlLeft = 30;
             int spaceWidth = 3;
 
             int count = 0;
@@ -85,7 +84,7 @@ namespace Com.Welrivex.View
                 //一列17个子控件滚筒
                 if (count > 0 && count % 17 == 0)
                 {
-                    ctlTop = tempTop;
+                    ctlTop = columnTop;
                     ctlLeft = ctlLeft + ctlWidth + spaceWidth;
                 }
                 else

@@ -289,131 +289,131 @@ namespace Com.Welrivex.View
                 // The Valve object is read once per tick, so every label and light below uses the
                 // same reference instead of going through the manager again for each of the
                 // hundred reads.
-                var axis=DeviceManager.Instance.TBmFhj.Valve;
+                var valve=DeviceManager.Instance.TBmFhj.Valve;
                 // The five counts are shown as the device reports them. The page does not check
                 // that the total equals east plus west.
-                lblEast.Text = $"东翻转吸盘数量：{axis.P05}";
-                lblWest.Text = $"西翻转吸盘数量：{axis.P06}";
-                lblTotal.Text = $"总吸盘数量：{axis.P07}";
-                lblAllow.Text = $"允许动作有信号数量：{axis.P08}";
-                lblHave.Text = $"有信号数量：{axis.P09}";
+                lblEast.Text = $"东翻转吸盘数量：{valve.P05}";
+                lblWest.Text = $"西翻转吸盘数量：{valve.P06}";
+                lblTotal.Text = $"总吸盘数量：{valve.P07}";
+                lblAllow.Text = $"允许动作有信号数量：{valve.P08}";
+                lblHave.Text = $"有信号数量：{valve.P09}";
 
                 //东第1行
-                lgEd1.State = axis.P01_Array[0] ? UILightState.On : UILightState.Off;
+                lgEd1.State = valve.P01_Array[0] ? UILightState.On : UILightState.Off;
                 // Index n of P01_Array drives lgEd(n+1), so this row needs at least 25 elements,
                 // indices 0 to 24. A shorter array throws partway through the row and ends the
                 // tick in the catch below.
-                lgEd2.State = axis.P01_Array[1] ? UILightState.On : UILightState.Off;
-                lgEd3.State = axis.P01_Array[2] ? UILightState.On : UILightState.Off;
-                lgEd4.State = axis.P01_Array[3] ? UILightState.On : UILightState.Off;
-                lgEd5.State = axis.P01_Array[4] ? UILightState.On : UILightState.Off;
-                lgEd6.State = axis.P01_Array[5] ? UILightState.On : UILightState.Off;
-                lgEd7.State = axis.P01_Array[6] ? UILightState.On : UILightState.Off;
-                lgEd8.State = axis.P01_Array[7] ? UILightState.On : UILightState.Off;
-                lgEd9.State = axis.P01_Array[8] ? UILightState.On : UILightState.Off;
-                lgEd10.State = axis.P01_Array[9] ? UILightState.On : UILightState.Off;
-                lgEd11.State = axis.P01_Array[10] ? UILightState.On : UILightState.Off;
-                lgEd12.State = axis.P01_Array[11] ? UILightState.On : UILightState.Off;
-                lgEd13.State = axis.P01_Array[12] ? UILightState.On : UILightState.Off;
-                lgEd14.State = axis.P01_Array[13] ? UILightState.On : UILightState.Off;
-                lgEd15.State = axis.P01_Array[14] ? UILightState.On : UILightState.Off;
-                lgEd16.State = axis.P01_Array[15] ? UILightState.On : UILightState.Off;
-                lgEd17.State = axis.P01_Array[16] ? UILightState.On : UILightState.Off;
-                lgEd18.State = axis.P01_Array[17] ? UILightState.On : UILightState.Off;
-                lgEd19.State = axis.P01_Array[18] ? UILightState.On : UILightState.Off;
-                lgEd20.State = axis.P01_Array[19] ? UILightState.On : UILightState.Off;
-                lgEd21.State = axis.P01_Array[20] ? UILightState.On : UILightState.Off;
-                lgEd22.State = axis.P01_Array[21] ? UILightState.On : UILightState.Off;
-                lgEd23.State = axis.P01_Array[22] ? UILightState.On : UILightState.Off;
-                lgEd24.State = axis.P01_Array[23] ? UILightState.On : UILightState.Off;
-                lgEd25.State = axis.P01_Array[24] ? UILightState.On : UILightState.Off;
+                lgEd2.State = valve.P01_Array[1] ? UILightState.On : UILightState.Off;
+                lgEd3.State = valve.P01_Array[2] ? UILightState.On : UILightState.Off;
+                lgEd4.State = valve.P01_Array[3] ? UILightState.On : UILightState.Off;
+                lgEd5.State = valve.P01_Array[4] ? UILightState.On : UILightState.Off;
+                lgEd6.State = valve.P01_Array[5] ? UILightState.On : UILightState.Off;
+                lgEd7.State = valve.P01_Array[6] ? UILightState.On : UILightState.Off;
+                lgEd8.State = valve.P01_Array[7] ? UILightState.On : UILightState.Off;
+                lgEd9.State = valve.P01_Array[8] ? UILightState.On : UILightState.Off;
+                lgEd10.State = valve.P01_Array[9] ? UILightState.On : UILightState.Off;
+                lgEd11.State = valve.P01_Array[10] ? UILightState.On : UILightState.Off;
+                lgEd12.State = valve.P01_Array[11] ? UILightState.On : UILightState.Off;
+                lgEd13.State = valve.P01_Array[12] ? UILightState.On : UILightState.Off;
+                lgEd14.State = valve.P01_Array[13] ? UILightState.On : UILightState.Off;
+                lgEd15.State = valve.P01_Array[14] ? UILightState.On : UILightState.Off;
+                lgEd16.State = valve.P01_Array[15] ? UILightState.On : UILightState.Off;
+                lgEd17.State = valve.P01_Array[16] ? UILightState.On : UILightState.Off;
+                lgEd18.State = valve.P01_Array[17] ? UILightState.On : UILightState.Off;
+                lgEd19.State = valve.P01_Array[18] ? UILightState.On : UILightState.Off;
+                lgEd20.State = valve.P01_Array[19] ? UILightState.On : UILightState.Off;
+                lgEd21.State = valve.P01_Array[20] ? UILightState.On : UILightState.Off;
+                lgEd22.State = valve.P01_Array[21] ? UILightState.On : UILightState.Off;
+                lgEd23.State = valve.P01_Array[22] ? UILightState.On : UILightState.Off;
+                lgEd24.State = valve.P01_Array[23] ? UILightState.On : UILightState.Off;
+                lgEd25.State = valve.P01_Array[24] ? UILightState.On : UILightState.Off;
 
                 //东第2行
-                lgEx1.State = axis.P02_Array[0] ? UILightState.On : UILightState.Off;
+                lgEx1.State = valve.P02_Array[0] ? UILightState.On : UILightState.Off;
                 // East row 2 reads P02_Array into the lgEx lights with the same offset as row 1:
                 // index n lights lgEx(n+1), and 25 elements are needed.
-                lgEx2.State = axis.P02_Array[1] ? UILightState.On : UILightState.Off;
-                lgEx3.State = axis.P02_Array[2] ? UILightState.On : UILightState.Off;
-                lgEx4.State = axis.P02_Array[3] ? UILightState.On : UILightState.Off;
-                lgEx5.State = axis.P02_Array[4] ? UILightState.On : UILightState.Off;
-                lgEx6.State = axis.P02_Array[5] ? UILightState.On : UILightState.Off;
-                lgEx7.State = axis.P02_Array[6] ? UILightState.On : UILightState.Off;
-                lgEx8.State = axis.P02_Array[7] ? UILightState.On : UILightState.Off;
-                lgEx9.State = axis.P02_Array[8] ? UILightState.On : UILightState.Off;
-                lgEx10.State = axis.P02_Array[9] ? UILightState.On : UILightState.Off;
-                lgEx11.State = axis.P02_Array[10] ? UILightState.On : UILightState.Off;
-                lgEx12.State = axis.P02_Array[11] ? UILightState.On : UILightState.Off;
-                lgEx13.State = axis.P02_Array[12] ? UILightState.On : UILightState.Off;
-                lgEx14.State = axis.P02_Array[13] ? UILightState.On : UILightState.Off;
-                lgEx15.State = axis.P02_Array[14] ? UILightState.On : UILightState.Off;
-                lgEx16.State = axis.P02_Array[15] ? UILightState.On : UILightState.Off;
-                lgEx17.State = axis.P02_Array[16] ? UILightState.On : UILightState.Off;
-                lgEx18.State = axis.P02_Array[17] ? UILightState.On : UILightState.Off;
-                lgEx19.State = axis.P02_Array[18] ? UILightState.On : UILightState.Off;
-                lgEx20.State = axis.P02_Array[19] ? UILightState.On : UILightState.Off;
-                lgEx21.State = axis.P02_Array[20] ? UILightState.On : UILightState.Off;
-                lgEx22.State = axis.P02_Array[21] ? UILightState.On : UILightState.Off;
-                lgEx23.State = axis.P02_Array[22] ? UILightState.On : UILightState.Off;
-                lgEx24.State = axis.P02_Array[23] ? UILightState.On : UILightState.Off;
-                lgEx25.State = axis.P02_Array[24] ? UILightState.On : UILightState.Off;
+                lgEx2.State = valve.P02_Array[1] ? UILightState.On : UILightState.Off;
+                lgEx3.State = valve.P02_Array[2] ? UILightState.On : UILightState.Off;
+                lgEx4.State = valve.P02_Array[3] ? UILightState.On : UILightState.Off;
+                lgEx5.State = valve.P02_Array[4] ? UILightState.On : UILightState.Off;
+                lgEx6.State = valve.P02_Array[5] ? UILightState.On : UILightState.Off;
+                lgEx7.State = valve.P02_Array[6] ? UILightState.On : UILightState.Off;
+                lgEx8.State = valve.P02_Array[7] ? UILightState.On : UILightState.Off;
+                lgEx9.State = valve.P02_Array[8] ? UILightState.On : UILightState.Off;
+                lgEx10.State = valve.P02_Array[9] ? UILightState.On : UILightState.Off;
+                lgEx11.State = valve.P02_Array[10] ? UILightState.On : UILightState.Off;
+                lgEx12.State = valve.P02_Array[11] ? UILightState.On : UILightState.Off;
+                lgEx13.State = valve.P02_Array[12] ? UILightState.On : UILightState.Off;
+                lgEx14.State = valve.P02_Array[13] ? UILightState.On : UILightState.Off;
+                lgEx15.State = valve.P02_Array[14] ? UILightState.On : UILightState.Off;
+                lgEx16.State = valve.P02_Array[15] ? UILightState.On : UILightState.Off;
+                lgEx17.State = valve.P02_Array[16] ? UILightState.On : UILightState.Off;
+                lgEx18.State = valve.P02_Array[17] ? UILightState.On : UILightState.Off;
+                lgEx19.State = valve.P02_Array[18] ? UILightState.On : UILightState.Off;
+                lgEx20.State = valve.P02_Array[19] ? UILightState.On : UILightState.Off;
+                lgEx21.State = valve.P02_Array[20] ? UILightState.On : UILightState.Off;
+                lgEx22.State = valve.P02_Array[21] ? UILightState.On : UILightState.Off;
+                lgEx23.State = valve.P02_Array[22] ? UILightState.On : UILightState.Off;
+                lgEx24.State = valve.P02_Array[23] ? UILightState.On : UILightState.Off;
+                lgEx25.State = valve.P02_Array[24] ? UILightState.On : UILightState.Off;
 
                 //西第1行
-                lgWd1.State = axis.P03_Array[0] ? UILightState.On : UILightState.Off;
+                lgWd1.State = valve.P03_Array[0] ? UILightState.On : UILightState.Off;
                 // West row 1 reads P03_Array into the lgWd lights: index n lights lgWd(n+1), and
                 // 25 elements are needed.
-                lgWd2.State = axis.P03_Array[1] ? UILightState.On : UILightState.Off;
-                lgWd3.State = axis.P03_Array[2] ? UILightState.On : UILightState.Off;
-                lgWd4.State = axis.P03_Array[3] ? UILightState.On : UILightState.Off;
-                lgWd5.State = axis.P03_Array[4] ? UILightState.On : UILightState.Off;
-                lgWd6.State = axis.P03_Array[5] ? UILightState.On : UILightState.Off;
-                lgWd7.State = axis.P03_Array[6] ? UILightState.On : UILightState.Off;
-                lgWd8.State = axis.P03_Array[7] ? UILightState.On : UILightState.Off;
-                lgWd9.State = axis.P03_Array[8] ? UILightState.On : UILightState.Off;
-                lgWd10.State = axis.P03_Array[9] ? UILightState.On : UILightState.Off;
-                lgWd11.State = axis.P03_Array[10] ? UILightState.On : UILightState.Off;
-                lgWd12.State = axis.P03_Array[11] ? UILightState.On : UILightState.Off;
-                lgWd13.State = axis.P03_Array[12] ? UILightState.On : UILightState.Off;
-                lgWd14.State = axis.P03_Array[13] ? UILightState.On : UILightState.Off;
-                lgWd15.State = axis.P03_Array[14] ? UILightState.On : UILightState.Off;
-                lgWd16.State = axis.P03_Array[15] ? UILightState.On : UILightState.Off;
-                lgWd17.State = axis.P03_Array[16] ? UILightState.On : UILightState.Off;
-                lgWd18.State = axis.P03_Array[17] ? UILightState.On : UILightState.Off;
-                lgWd19.State = axis.P03_Array[18] ? UILightState.On : UILightState.Off;
-                lgWd20.State = axis.P03_Array[19] ? UILightState.On : UILightState.Off;
-                lgWd21.State = axis.P03_Array[20] ? UILightState.On : UILightState.Off;
-                lgWd22.State = axis.P03_Array[21] ? UILightState.On : UILightState.Off;
-                lgWd23.State = axis.P03_Array[22] ? UILightState.On : UILightState.Off;
-                lgWd24.State = axis.P03_Array[23] ? UILightState.On : UILightState.Off;
-                lgWd25.State = axis.P03_Array[24] ? UILightState.On : UILightState.Off;
+                lgWd2.State = valve.P03_Array[1] ? UILightState.On : UILightState.Off;
+                lgWd3.State = valve.P03_Array[2] ? UILightState.On : UILightState.Off;
+                lgWd4.State = valve.P03_Array[3] ? UILightState.On : UILightState.Off;
+                lgWd5.State = valve.P03_Array[4] ? UILightState.On : UILightState.Off;
+                lgWd6.State = valve.P03_Array[5] ? UILightState.On : UILightState.Off;
+                lgWd7.State = valve.P03_Array[6] ? UILightState.On : UILightState.Off;
+                lgWd8.State = valve.P03_Array[7] ? UILightState.On : UILightState.Off;
+                lgWd9.State = valve.P03_Array[8] ? UILightState.On : UILightState.Off;
+                lgWd10.State = valve.P03_Array[9] ? UILightState.On : UILightState.Off;
+                lgWd11.State = valve.P03_Array[10] ? UILightState.On : UILightState.Off;
+                lgWd12.State = valve.P03_Array[11] ? UILightState.On : UILightState.Off;
+                lgWd13.State = valve.P03_Array[12] ? UILightState.On : UILightState.Off;
+                lgWd14.State = valve.P03_Array[13] ? UILightState.On : UILightState.Off;
+                lgWd15.State = valve.P03_Array[14] ? UILightState.On : UILightState.Off;
+                lgWd16.State = valve.P03_Array[15] ? UILightState.On : UILightState.Off;
+                lgWd17.State = valve.P03_Array[16] ? UILightState.On : UILightState.Off;
+                lgWd18.State = valve.P03_Array[17] ? UILightState.On : UILightState.Off;
+                lgWd19.State = valve.P03_Array[18] ? UILightState.On : UILightState.Off;
+                lgWd20.State = valve.P03_Array[19] ? UILightState.On : UILightState.Off;
+                lgWd21.State = valve.P03_Array[20] ? UILightState.On : UILightState.Off;
+                lgWd22.State = valve.P03_Array[21] ? UILightState.On : UILightState.Off;
+                lgWd23.State = valve.P03_Array[22] ? UILightState.On : UILightState.Off;
+                lgWd24.State = valve.P03_Array[23] ? UILightState.On : UILightState.Off;
+                lgWd25.State = valve.P03_Array[24] ? UILightState.On : UILightState.Off;
 
                 //西第2行
-                lgWx1.State = axis.P04_Array[0] ? UILightState.On : UILightState.Off;
+                lgWx1.State = valve.P04_Array[0] ? UILightState.On : UILightState.Off;
                 // West row 2 reads P04_Array into the lgWx lights. With this row the tick has set
                 // 4 × 25 = 100 lights.
-                lgWx2.State = axis.P04_Array[1] ? UILightState.On : UILightState.Off;
-                lgWx3.State = axis.P04_Array[2] ? UILightState.On : UILightState.Off;
-                lgWx4.State = axis.P04_Array[3] ? UILightState.On : UILightState.Off;
-                lgWx5.State = axis.P04_Array[4] ? UILightState.On : UILightState.Off;
-                lgWx6.State = axis.P04_Array[5] ? UILightState.On : UILightState.Off;
-                lgWx7.State = axis.P04_Array[6] ? UILightState.On : UILightState.Off;
-                lgWx8.State = axis.P04_Array[7] ? UILightState.On : UILightState.Off;
-                lgWx9.State = axis.P04_Array[8] ? UILightState.On : UILightState.Off;
-                lgWx10.State = axis.P04_Array[9] ? UILightState.On : UILightState.Off;
-                lgWx11.State = axis.P04_Array[10] ? UILightState.On : UILightState.Off;
-                lgWx12.State = axis.P04_Array[11] ? UILightState.On : UILightState.Off;
-                lgWx13.State = axis.P04_Array[12] ? UILightState.On : UILightState.Off;
-                lgWx14.State = axis.P04_Array[13] ? UILightState.On : UILightState.Off;
-                lgWx15.State = axis.P04_Array[14] ? UILightState.On : UILightState.Off;
-                lgWx16.State = axis.P04_Array[15] ? UILightState.On : UILightState.Off;
-                lgWx17.State = axis.P04_Array[16] ? UILightState.On : UILightState.Off;
-                lgWx18.State = axis.P04_Array[17] ? UILightState.On : UILightState.Off;
-                lgWx19.State = axis.P04_Array[18] ? UILightState.On : UILightState.Off;
-                lgWx20.State = axis.P04_Array[19] ? UILightState.On : UILightState.Off;
-                lgWx21.State = axis.P04_Array[20] ? UILightState.On : UILightState.Off;
-                lgWx22.State = axis.P04_Array[21] ? UILightState.On : UILightState.Off;
-                lgWx23.State = axis.P04_Array[22] ? UILightState.On : UILightState.Off;
-                lgWx24.State = axis.P04_Array[23] ? UILightState.On : UILightState.Off;
-                lgWx25.State = axis.P04_Array[24] ? UILightState.On : UILightState.Off;
+                lgWx2.State = valve.P04_Array[1] ? UILightState.On : UILightState.Off;
+                lgWx3.State = valve.P04_Array[2] ? UILightState.On : UILightState.Off;
+                lgWx4.State = valve.P04_Array[3] ? UILightState.On : UILightState.Off;
+                lgWx5.State = valve.P04_Array[4] ? UILightState.On : UILightState.Off;
+                lgWx6.State = valve.P04_Array[5] ? UILightState.On : UILightState.Off;
+                lgWx7.State = valve.P04_Array[6] ? UILightState.On : UILightState.Off;
+                lgWx8.State = valve.P04_Array[7] ? UILightState.On : UILightState.Off;
+                lgWx9.State = valve.P04_Array[8] ? UILightState.On : UILightState.Off;
+                lgWx10.State = valve.P04_Array[9] ? UILightState.On : UILightState.Off;
+                lgWx11.State = valve.P04_Array[10] ? UILightState.On : UILightState.Off;
+                lgWx12.State = valve.P04_Array[11] ? UILightState.On : UILightState.Off;
+                lgWx13.State = valve.P04_Array[12] ? UILightState.On : UILightState.Off;
+                lgWx14.State = valve.P04_Array[13] ? UILightState.On : UILightState.Off;
+                lgWx15.State = valve.P04_Array[14] ? UILightState.On : UILightState.Off;
+                lgWx16.State = valve.P04_Array[15] ? UILightState.On : UILightState.Off;
+                lgWx17.State = valve.P04_Array[16] ? UILightState.On : UILightState.Off;
+                lgWx18.State = valve.P04_Array[17] ? UILightState.On : UILightState.Off;
+                lgWx19.State = valve.P04_Array[18] ? UILightState.On : UILightState.Off;
+                lgWx20.State = valve.P04_Array[19] ? UILightState.On : UILightState.Off;
+                lgWx21.State = valve.P04_Array[20] ? UILightState.On : UILightState.Off;
+                lgWx22.State = valve.P04_Array[21] ? UILightState.On : UILightState.Off;
+                lgWx23.State = valve.P04_Array[22] ? UILightState.On : UILightState.Off;
+                lgWx24.State = valve.P04_Array[23] ? UILightState.On : UILightState.Off;
+                lgWx25.State = valve.P04_Array[24] ? UILightState.On : UILightState.Off;
             }
             catch
             {

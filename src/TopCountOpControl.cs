@@ -23,16 +23,16 @@ namespace Com.Welrivex.View
         /// </summary>
         public void SetValue()
         {
-            var indexCache = DeviceManager.Instance.TopFhj;
-            this.lblCount.Text = string.Format("成型机数量维护：{0}", indexCache.Status.Cxj.P01_Num);
+            var device = DeviceManager.Instance.TopFhj;
+            this.lblCount.Text = string.Format("成型机数量维护：{0}", device.Status.Cxj.P01_Num);
             // P22 is held in tenths of a second; dividing by 10.0 shows seconds, e.g. a stored 25
             // displays as 2.5. Editing must multiply by 10 to match.
-            this.lblTime.Text = string.Format("成型机间隔时间(s)：{0}", indexCache.Param.Info.P22 / 10.0);
-            this.lblTopSpeed.Text = string.Format("上面板线速度：{0}", indexCache.Param.P01_TopSpeed);
+            this.lblTime.Text = string.Format("成型机间隔时间(s)：{0}", device.Param.Info.P22 / 10.0);
+            this.lblTopSpeed.Text = string.Format("上面板线速度：{0}", device.Param.P01_TopSpeed);
             // Index 13 of GtTopList backs the label for roller 63; the ready buttons write through
             // SetHaveGoods63, so both must refer to the same roller.
-            var hasgoods = indexCache.TopGt.GtTopList[13].HaveGoods ? "板就绪" : "板未就绪";
-            this.lblGtGoods63.Text = "滚筒63：" + hasgoods;
+            var goodsText = device.TopGt.GtTopList[13].HaveGoods ? "板就绪" : "板未就绪";
+            this.lblGtGoods63.Text = "滚筒63：" + goodsText;
         }
 
         private void btnModifyCount_Click(object sender, EventArgs e)
