@@ -50,10 +50,9 @@ namespace Com.Welrivex.View
             try
             {
                 //弹出确认对话框
-                bool isBln = _form.ShowAskDialog("请确认是否进行修改成型机数量维护操作?");
                 // Confirmation comes before the empty-input check, so the operator confirms first
                 // and may then see the warning.
-                if (!isBln)
+                if (!_form.ShowAskDialog("请确认是否进行修改成型机数量维护操作?"))
                 {
                     return;
                 }
@@ -93,8 +92,7 @@ namespace Com.Welrivex.View
             try
             {
                 //弹出确认对话框
-                bool isBln = _form.ShowAskDialog("请确认是否进行加1操作?");
-                if (!isBln)
+                if (!_form.ShowAskDialog("请确认是否进行加1操作?"))
                 {
                     return;
                 }
@@ -118,8 +116,7 @@ namespace Com.Welrivex.View
             try
             {
                 //弹出确认对话框
-                bool isBln = _form.ShowAskDialog("请确认是否进行减1操作?");
-                if (!isBln)
+                if (!_form.ShowAskDialog("请确认是否进行减1操作?"))
                 {
                     return;
                 }
@@ -142,8 +139,7 @@ namespace Com.Welrivex.View
             try
             {
                 //弹出确认对话框
-                bool isBln = _form.ShowAskDialog("请确认是否进行清零操作?");
-                if (!isBln)
+                if (!_form.ShowAskDialog("请确认是否进行清零操作?"))
                 {
                     return;
                 }
@@ -166,8 +162,7 @@ namespace Com.Welrivex.View
             try
             {
                 //弹出确认对话框
-                bool isBln = _form.ShowAskDialog("请确认是否进行修改成型机间隔时间操作?");
-                if (!isBln)
+                if (!_form.ShowAskDialog("请确认是否进行修改成型机间隔时间操作?"))
                 {
                     return;
                 }
@@ -202,8 +197,7 @@ namespace Com.Welrivex.View
             try
             {
                 //弹出确认对话框
-                bool isBln = _form.ShowAskDialog("请确认是否进行修改底玻美联锁操作?");
-                if (!isBln)
+                if (!_form.ShowAskDialog("请确认是否进行修改底玻美联锁操作?"))
                 {
                     return;
                 }

@@ -68,31 +68,19 @@ namespace Com.Welrivex.View
             // Each list entry maps to a fixed row from top to bottom. The list must hold at least
             // twelve entries, or the indexing throws and the refresh stops partway through.
             var gts = DeviceManager.Instance.Md.Gt.GtMainList;
-            GzBaseDevice gt = gts[0];
-            DoSetGzVmInfo(opGzControl11, gt);
+            DoSetGzVmInfo(opGzControl11, gts[0]);
 
-            gt = gts[1];
-            DoSetGzVmInfo(opGzControl12, gt);
-            gt = gts[2];
-            DoSetGzVmInfo(opGzControl13, gt);
-            gt = gts[3];
-            DoSetGzVmInfo(opGzControl14, gt);
-            gt = gts[4];
-            DoSetGzVmInfo(opGzControl15, gt);
-            gt = gts[5];
-            DoSetGzVmInfo(opGzControl16, gt);
-            gt = gts[6];
-            DoSetGzVmInfo(opGzControl17, gt);
-            gt = gts[7];
-            DoSetGzVmInfo(opGzControl18, gt);
-            gt = gts[8];
-            DoSetGzVmInfo(opGzControl19, gt);
-            gt = gts[9];
-            DoSetGzVmInfo(opGzControl110, gt);
-            gt = gts[10];
-            DoSetGzVmInfo(opGzControl111, gt);
-            gt = gts[11];
-            DoSetGzVmInfo(opGzControl112, gt);
+            DoSetGzVmInfo(opGzControl12, gts[1]);
+            DoSetGzVmInfo(opGzControl13, gts[2]);
+            DoSetGzVmInfo(opGzControl14, gts[3]);
+            DoSetGzVmInfo(opGzControl15, gts[4]);
+            DoSetGzVmInfo(opGzControl16, gts[5]);
+            DoSetGzVmInfo(opGzControl17, gts[6]);
+            DoSetGzVmInfo(opGzControl18, gts[7]);
+            DoSetGzVmInfo(opGzControl19, gts[8]);
+            DoSetGzVmInfo(opGzControl110, gts[9]);
+            DoSetGzVmInfo(opGzControl111, gts[10]);
+            DoSetGzVmInfo(opGzControl112, gts[11]);
         }
 
         private void DoSetGzVmInfo(OpGzControl1 ctr, GzBaseDevice d)

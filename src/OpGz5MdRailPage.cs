@@ -54,18 +54,12 @@ namespace Com.Welrivex.View
             // Requires at least six rail units; a shorter list throws here, which at load shows
             // the error dialog and during refresh is silently skipped.
             var lst = DeviceManager.Instance.Md.Gt.GtRailList;
-            var d1 = lst[0];
-            DoSetGzVmInfo(opGzControl11, d1);
-            d1 = lst[1];
-            DoSetGzVmInfo(opGzControl12, d1);
-            d1 = lst[2];
-            DoSetGzVmInfo(opGzControl13, d1);
-            d1 = lst[3];
-            DoSetGzVmInfo(opGzControl14, d1);
-            d1 = lst[4];
-            DoSetGzVmInfo(opGzControl15, d1);
-            d1 = lst[5];
-            DoSetGzVmInfo(opGzControl16, d1);
+            DoSetGzVmInfo(opGzControl11, lst[0]);
+            DoSetGzVmInfo(opGzControl12, lst[1]);
+            DoSetGzVmInfo(opGzControl13, lst[2]);
+            DoSetGzVmInfo(opGzControl14, lst[3]);
+            DoSetGzVmInfo(opGzControl15, lst[4]);
+            DoSetGzVmInfo(opGzControl16, lst[5]);
         }
 
         /// <summary>

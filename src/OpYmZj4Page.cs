@@ -234,8 +234,7 @@ namespace Com.Welrivex.View
         /// </summary>
         private static string ReadFloatText(Control c, string format)
         {
-            float v = DeviceManager.Instance.ReadItemValue<float>((string)c.Tag);
-            return v.ToString(format);
+            return DeviceManager.Instance.ReadItemValue<float>((string)c.Tag).ToString(format);
         }
 
         /// <summary>
