@@ -114,7 +114,7 @@ namespace Com.Welrivex.View
 
             try
             {
-                // 对功能类按钮弹出确认请求
+                // 重置追剪模块、故障复位两个按钮弹出确认请求
                 if (button == btnBRestartFlyingSaw || button == btnBReserved_2)
                 {
                     if (!ShowAskDialog("请确定是需要执行[" + button.Text + "]操作？"))
