@@ -123,9 +123,9 @@ namespace Com.Welrivex.Service
             return decimal.Parse(m.Value, CultureInfo.InvariantCulture);
         }
 
-        private static void Remark(List<string> remarks, string value, string reason)
+        private static void Remark(List<string> remarks, string field, string reason)
         {
-            remarks.Add($"{value}：{reason}，请手动输入");
+            remarks.Add($"{field}：{reason}，请手动输入");
         }
     }
 }
