@@ -103,8 +103,7 @@ namespace Com.Welrivex.View
                 return false;
             }
 
-            int height;
-            if (!int.TryParse(txtHeight.Text, out height))
+            if (!int.TryParse(txtHeight.Text, out _))
             {
                 ShowWarningDialog("等级代码格式输入有误，只能输入整数", false);
                 return false;
